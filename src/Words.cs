@@ -815,13 +815,13 @@ public class Words : MonoBehaviour {
 			case SystemLanguage.Russian:
 				return "RU";
 			case SystemLanguage.Chinese:
-				return "CN";
+				return "ZH";
 			case SystemLanguage.Thai:
 				return "TW";
 			case SystemLanguage.Japanese:
-				return "JP";
+				return "JA";
 			case SystemLanguage.Korean:
-				return "KR";
+				return "KO";
 			case SystemLanguage.Turkish:
 				return "TR";
 			default:

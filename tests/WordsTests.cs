@@ -62,11 +62,11 @@ public class WordsTests {
 
 	[Fact]
 	public void SetWordsChoosesTheDeviceLanguageWhenListed() {
-		Awake("ru-RU");
-		Words.SetWords(new[] { "EN", "RU" });
+		Awake("ja-JP");
+		Words.SetWords(new[] { "EN", "JA" });
 
-		Assert.Equal("RU", Words.Localization);
-		Assert.Equal("Выход", Words.exit);
+		Assert.Equal("JA", Words.Localization);
+		Assert.Equal("終了", Words.exit);
 	}
 
 	[Fact]
