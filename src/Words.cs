@@ -2,8 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Static store of every UI string, plus the MonoBehaviour that detects the device language. The
-/// static fields start out holding the English texts (with a few exceptions), so they can be read
-/// before any language is chosen.
+/// static fields start out holding the English texts, so they can be read before any language is
+/// chosen.
 /// </summary>
 public class Words : MonoBehaviour {
 	/// <summary>
@@ -103,19 +103,14 @@ public class Words : MonoBehaviour {
 
 	public static string loading = "Loading...";
 
-	/// <summary>
-	/// Unlike the other defaults, these three start out in Russian, and every branch that sets them
-	/// assigns the same Russian text.
-	/// </summary>
-	public static string enter_players_names = "Введите имена игроков";
-	public static string player1 = "Игрок 1:";
-	public static string player2 = "Игрок 2:";
+	public static string enter_players_names = "Enter the players' names";
+	public static string player1 = "Player 1:";
+	public static string player2 = "Player 2:";
 
 	/// <summary>
 	/// Overwrites the static texts with the set for the given code. Localization is stored before
 	/// the comparison, so it ends up holding the requested code even when no branch matches and the
-	/// texts stay as they were. Fields a branch does not assign keep their values from the earlier
-	/// language or from the initializers.
+	/// texts stay as they were.
 	/// </summary>
 	public static void SetLocalization(string nLocalization) {
 		Localization = nLocalization;
@@ -175,9 +170,9 @@ public class Words : MonoBehaviour {
 
 			loading = "Loading...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "Enter the players' names";
+			player1 = "Player 1:";
+			player2 = "Player 2:";
 		} else if (nLocalization == "ZH") {
 			phrases_fake_update = new string[] { "加载中", "请稍等", "应用加载中", "加载图形", "加载纹理", "加载声音", "加载网络", "最后加载" };
 			phrases_fake_update_fun = new string[] { "激起兴趣", "做奇妙的计算", "检查灯愿", "找到时空", "看看计算云", "冷却处理器" };
@@ -230,6 +225,10 @@ public class Words : MonoBehaviour {
 			arrange_ships_player2 = "玩家2，请安排你的船！";
 
 			loading = "加载中...";
+			
+			enter_players_names = "请输入玩家的名字";
+			player1 = "玩家1：";
+			player2 = "玩家2：";
 		} else if (nLocalization == "DE") {
 			phrases_fake_update = new string[] { "Laden", "Warten Sie bitte. ", "Laden von Anwendung", "Laden von Grafik", "Laden von Texturen", "Laden von Sounds", "Laden von Netz", "Endladen" };
 			phrases_fake_update_fun = new string[] { "Die Aufregung des Interesses", "Das Bilden der fantastischen Berechnungen.", "Die Überprüfung der Lichtquellen.", "Die Entdeckung der Zeit und Raum.", "Das Durchschauen der Rechenwolken.", "Das Abkühlen der CPU" };
@@ -283,9 +282,9 @@ public class Words : MonoBehaviour {
 
 			loading = "Loading...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "Geben Sie die Namen der Spieler ein";
+			player1 = "Spieler 1:";
+			player2 = "Spieler 2:";
 		} else if (nLocalization == "FR") {
 			phrases_fake_update = new string[] { "Chargement...", "Veuillez attendre...", "Chargement de l'appli...", "Chargement des graphismes…", "Chargements des textures…", "Chargement des sons…", "Chargement des réseaux…" };
 			phrases_fake_update_fun = new string[] { "Stimulation de l'intérêt...", "Calculs fantastiques…", "Vérification des sources de lumière…", "Recherche de l'espace et du temps…", "Consultation informatique…", "Refroidissement du module CPU..." };
@@ -339,10 +338,13 @@ public class Words : MonoBehaviour {
 
 			loading = "Chargement...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "Entrez les noms des joueurs";
+			player1 = "Joueur 1:";
+			player2 = "Joueur 2:";
 		} else if (nLocalization == "IT") {
+			phrases_fake_update = new string[] { "Caricamento", "Attendere prego.", "Caricamento dell'applicazione", "Caricamento della grafica", "Caricamento delle texture", "Caricamento dei suoni", "Caricamento della rete", "Caricamento finale" };
+			phrases_fake_update_fun = new string[] { "Stuzzicando l'interesse", "Facendo calcoli fantastici.", "Controllando le fonti di luce.", "Cercando lo spazio e il tempo.", "Guardando tra le nuvole di calcolo.", "Raffreddando la CPU" };
+
 			about = "Le regole del gioco “Battaglia Navale”: ";
 			info = "i giocatori sparano secondo la volta. Per fare la mossa, clicca al posto libero del tavolo nemico nel panello a destra. Se lo sparo è buono, ti danno una mossa aggiuntiva, se sbagli il tiro, la tua mossa sarà la mossa del nemico. Il vincitore è la persona che prima riuscirai ad affondare tutte le navi nemiche.\nAl’attacco, capitano!";
 			choose_game_mode = "Scegliere un modo di gioco";
@@ -392,9 +394,9 @@ public class Words : MonoBehaviour {
 
 			loading = "Scaricando...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "Inserisci i nomi dei giocatori";
+			player1 = "Giocatore 1:";
+			player2 = "Giocatore 2:";
 		} else if (nLocalization == "PT") {
 			phrases_fake_update = new string[] { "Carregamento", "Aguarde, por favor", "Carregando aplicação", "Carregando gráfico", "Carregando texturas", "Carregando sons", "Carregando rede", "Carga final" };
 			phrases_fake_update_fun = new string[] { "Criando o interesse", "Fazendo cálculos fantásticos", "Verificando as fontes de luz", "olhando para a espaço e tempo", "Olhando através das nuvens computacionais", "Arrefecendo a CPU" };
@@ -448,9 +450,9 @@ public class Words : MonoBehaviour {
 
 			loading = "Carregando...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "Introduza os nomes dos jogadores";
+			player1 = "Jogador 1:";
+			player2 = "Jogador 2:";
 		} else if (nLocalization == "ES") {
 			phrases_fake_update = new string[] { "Cargando", "Espere por favor", "Cargando aplicación", "Cargando Gráfico ", "Cargando texturas", "Cargando sonidos", "Cargando la red", "Carga final" };
 			phrases_fake_update_fun = new string[] { "Fortaleciendo el interés", "Haciendo cálculos fantásticos.", "Verificando los fuentes de luz.", "Buscando espacio y tiempo.", "Mirando a través de nubes de computación.", "Enfriando la CPU" };
@@ -504,9 +506,9 @@ public class Words : MonoBehaviour {
 
 			loading = "Cargando...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "Introduzca los nombres de los jugadores";
+			player1 = "Jugador 1:";
+			player2 = "Jugador 2:";
 		} else if (nLocalization == "KO") {
 			phrases_fake_update = new string[] { "로딩 중 ", "기다려주세요.", "앱 로딩 중", "그래픽 로딩 중 ", "텍스처 로딩 중 ", "사운드 로딩 중 ", "네트워크 로딩 중", "최종 로딩 중", "관심을 끄는 중" };
 			phrases_fake_update_fun = new string[] { "환상적인 계산을 하는 중", "빛의 원천 확인 중", "공간과 시간 찾는 중", "계산 클라우드 확인 중", "중앙처리장치 ", "식히는 중" };
@@ -560,9 +562,9 @@ public class Words : MonoBehaviour {
 
 			loading = "로드 중입니다...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "플레이어 이름을 입력하세요";
+			player1 = "플레이어 1:";
+			player2 = "플레이어 2:";
 		} else if (nLocalization == "JA") {
 			phrases_fake_update = new string[] { "ローディング中", "少しお待ち下さい", "アプリのローディング", "グラフィックのローディング", "テクスチャのローディング", "サウンドのローディング", "ネットのローディング", "最終ローディング", "関心を活性化中" };
 			phrases_fake_update_fun = new string[] { "ファンタージ計算中", "ライトをチェック中", "空間と時間を検索中", "コンピューティング雲を監視中", "プロセッサを冷たくする", "CPUを冷却中" };
@@ -616,9 +618,9 @@ public class Words : MonoBehaviour {
 
 			loading = "ローディング…";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "プレーヤーの名前を入力してください";
+			player1 = "プレーヤー 1:";
+			player2 = "プレーヤー 2:";
 		} else if (nLocalization == "RU") {
 			phrases_fake_update = new string[] { "Загрузка", "Пожалуйста, подождите.", "Загрузка приложения", "Загрузка графики", "Загрузка текстур", "Загрузка звуков", "Загрузка сети", "Финальная загрузка" };
 			phrases_fake_update_fun = new string[] { "...", "Подогреваем интерес", "Делаем фантастические вычисления.", "Проверяем источники света.", "Находим пространство-время.", "Смотрим в вычислительные облака.", "Остужаем процессор" };
@@ -676,6 +678,9 @@ public class Words : MonoBehaviour {
 			player1 = "Игрок 1:";
 			player2 = "Игрок 2:";
 		} else if (nLocalization == "PL") {
+			phrases_fake_update = new string[] { "Ładowanie", "Proszę czekać.", "Ładowanie aplikacji", "Ładowanie grafiki", "Ładowanie tekstur", "Ładowanie dźwięków", "Ładowanie sieci", "Końcowe ładowanie" };
+			phrases_fake_update_fun = new string[] { "Podsycanie zainteresowania", "Wykonywanie fantastycznych obliczeń.", "Sprawdzanie źródeł światła.", "Odnajdywanie przestrzeni i czasu.", "Przeglądanie chmur obliczeniowych.", "Chłodzenie procesora" };
+
 			about = "Zasady gry 'Walka Morska':";
 			info = "Grcze strzelają po kolei. Żeby zrobić ruch. musisz kliknąć po wolnemu miejscu planszy przeciwnika, która znajduje się z prawej strony. Kiedy trafisz do statka, masz dodatkowy ruch, kiedy nie trafisz do statka, kolej przeciwnika. Wygrywa ten, kto pierwszy pokona wszystkie statki przeciwnika.\n\nZacznij walkę, kapitan!";
 			choose_game_mode = "Wybierz tryb gry";
@@ -725,9 +730,9 @@ public class Words : MonoBehaviour {
 
 			loading = "Ładowanie...";
 			
-			enter_players_names = "Введите имена игроков";
-			player1 = "Игрок 1:";
-			player2 = "Игрок 2:";
+			enter_players_names = "Wpisz imiona graczy";
+			player1 = "Gracz 1:";
+			player2 = "Gracz 2:";
 		}
 	}
 
@@ -817,7 +822,7 @@ public class Words : MonoBehaviour {
 			case SystemLanguage.Chinese:
 				return "ZH";
 			case SystemLanguage.Thai:
-				return "TW";
+				return "TH";
 			case SystemLanguage.Japanese:
 				return "JA";
 			case SystemLanguage.Korean:

@@ -29,7 +29,7 @@ public class WordsTests {
 		Assert.Equal("Exit", Words.exit);
 		Assert.Equal("You win", Words.victory);
 		Assert.Equal("Loading", Words.phrases_fake_update[0]);
-		Assert.Equal("Введите имена игроков", Words.enter_players_names);
+		Assert.Equal("Enter the players' names", Words.enter_players_names);
 	}
 
 	[Fact]
@@ -40,6 +40,7 @@ public class WordsTests {
 		Assert.Equal("Quitter", Words.exit);
 		Assert.Equal("Victoire!", Words.victory);
 		Assert.Equal(7, Words.phrases_fake_update.Length);
+		Assert.Equal("Joueur 1:", Words.player1);
 	}
 
 	[Fact]
@@ -48,16 +49,6 @@ public class WordsTests {
 
 		Assert.Equal("XX", Words.Localization);
 		Assert.Equal("Exit", Words.exit);
-	}
-
-	[Fact]
-	public void SetLocalizationKeepsTheArraysABranchDoesNotAssign() {
-		Words.SetLocalization("DE");
-		string[] german = Words.phrases_fake_update;
-		Words.SetLocalization("IT");
-
-		Assert.Equal("Uscita", Words.exit);
-		Assert.Same(german, Words.phrases_fake_update);
 	}
 
 	[Fact]
