@@ -745,7 +745,7 @@ public class Words : MonoBehaviour {
 		// SetWords depends on this reference. Without it, every call only logs an error.
 		single = this;
 		deviceLanguage = Application.systemLanguage;
-		deviceLocalization = ConvertToLocalizationFronLanguage(deviceLanguage);
+		deviceLocalization = ConvertToLocalizationFromLanguage(deviceLanguage);
 	}
 
 	/// <summary>
@@ -801,7 +801,7 @@ public class Words : MonoBehaviour {
 	/// "undefined", which matches no SetLocalization branch unless a caller adds it to the
 	/// supported list.
 	/// </summary>
-	private string ConvertToLocalizationFronLanguage(SystemLanguage sLanguage) {
+	private string ConvertToLocalizationFromLanguage(SystemLanguage sLanguage) {
 		switch (sLanguage) {
 			case SystemLanguage.English:
 				return "EN";
