@@ -766,13 +766,13 @@ public class Words : MonoBehaviour {
 	/// <summary>
 	/// The device language wins when it is in the supported list; otherwise the first supported
 	/// entry is used. With an empty list and no match, no texts change and Localization keeps its
-	/// previous value. A null list throws inside BuildSupportLocalization, because foreach over a
+	/// previous value. A null list throws inside IsSupportedLocalization, because foreach over a
 	/// null array throws.
 	/// </summary>
 	private void _SetWords(string[] supportedLanguage) {
 		// Codes are compared as exact, case-sensitive strings, so "en" in the supported list never
 		// matches the "EN" produced by the device-language conversion.
-		if (BuildSupportLocalization(deviceLocalization, supportedLanguage)) {
+		if (IsSupportedLocalization(deviceLocalization, supportedLanguage)) {
 			// The code reaching this call is already known to be in the supported list. Whether
 			// any texts change still depends on SetLocalization having a branch for it.
 			SetLocalization(deviceLocalization);
@@ -787,7 +787,7 @@ public class Words : MonoBehaviour {
 	/// Linear, ordinal string search. Duplicates in the list are harmless, and an empty list always
 	/// gives false.
 	/// </summary>
-	private bool BuildSupportLocalization(string nLocalization, string[] nSupportedLocalization) {
+	private bool IsSupportedLocalization(string nLocalization, string[] nSupportedLocalization) {
 		foreach (string localization in nSupportedLocalization) {
 			if (nLocalization == localization)
 				return true;
